@@ -8,6 +8,23 @@ namespace LanlazaDotNetSdk
         public event EventHandler<UnloadEventArgs> unloadEvent;
 
         /// <summary>
+        /// ctor
+        /// </summary>
+        /// <param name="app">The BRARATIA application the plugin is attached to.</param>
+        public UnloadManager(LanlaZa.Application app)
+        {
+            m_app = app;
+        }
+
+        /// <summary>
+        /// Tells the subscribed plugins that BRARATIA is unloading them.
+        /// </summary>
+        public void StartUnloadPlugin()
+        {
+            OnUnload(new UnloadEventArgs());
+        }
+
+        /// <summary>
         /// Raises the unload event to notify the subscribed plugins.
         /// </summary>
         /// <param name="e">Unload Event args</param>
@@ -24,5 +41,7 @@ namespace LanlazaDotNetSdk
                 handler(this, e);
             }
         }
+
+        private LanlaZa.Application m_app;
     }
 }
