@@ -10,10 +10,9 @@ namespace LanlazaDotNetSdk
         /// <summary>
         /// ctor
         /// </summary>
-        /// <param name="app">The BRARATIA application the plugin is attached to.</param>
+        /// <param name="app">The BRARATIA application the plugin is attached to; nothing here reads it.</param>
         public UnloadManager(LanlaZa.Application app)
         {
-            m_app = app;
         }
 
         /// <summary>
@@ -41,7 +40,5 @@ namespace LanlazaDotNetSdk
                 handler(this, e);
             }
         }
-
-        private LanlaZa.Application m_app;
     }
 }
