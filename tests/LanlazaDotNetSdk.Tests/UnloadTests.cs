@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Threading;
-using LanlazaDotNetSdk;
 using Xunit;
 
 // UnloadAnticipant keeps its event and manager in static fields.
