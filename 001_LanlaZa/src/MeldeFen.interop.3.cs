@@ -230,12 +230,12 @@ namespace LanlaZa
         public virtual extern bool GetIsCellStyleInUse([MarshalAs(UnmanagedType.BStr)][In] string pszCellStyle);
 
         /// <summary>
-        /// The array is passed by ref but marked In only, so whether the callee's result comes back
-        /// to the caller depends on ref marshalling, not on the attribute.
+        /// The array is passed by ref and marked In and Out, so the callee's result comes back
+        /// to the caller.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610940456)]
-        public virtual extern void GetCellStyles([MarshalAs(UnmanagedType.Struct)][In] ref object cellStylesArray);
+        public virtual extern void GetCellStyles([MarshalAs(UnmanagedType.Struct)][In][Out] ref object cellStylesArray);
 
         /// <summary>
         /// Returns the text style as a native LONG_PTR id, whereas GetTextStyle returns a name.
