@@ -144,8 +144,8 @@ namespace LanlazaDotNetLoader
 
                     string displayName;
                     monikers[0].GetDisplayName(bindContext, null, out displayName);
-                    // A fresh bind context is created and released for each moniker, so none is
-                    // kept across iterations.
+                    // A fresh bind context is created and released for each moniker, and each
+                    // moniker is released once read, so none is kept across iterations.
                     Marshal.ReleaseComObject(bindContext);
 
                     // The first moniker whose display name contains the class id wins; any later
@@ -154,8 +154,11 @@ namespace LanlazaDotNetLoader
                     {
                         object comInstanceFromRot;
                         rot.GetObject(monikers[0], out comInstanceFromRot);
+                        Marshal.ReleaseComObject(monikers[0]);
                         return comInstanceFromRot;
                     }
+
+                    Marshal.ReleaseComObject(monikers[0]);
                 }
 
                 // Null means no running object matched the class id.

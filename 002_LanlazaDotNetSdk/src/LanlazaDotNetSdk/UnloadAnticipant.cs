@@ -19,13 +19,13 @@ namespace LanlazaDotNetSdk
             m_unloadMan = unload_man;
         }
 
+        /// <summary>
+        /// Tells the thread that the plugin has finished loading; the unload itself still waits
+        /// for BRARATIA to set the named event.
+        /// </summary>
         public void DoStartUnload()
         {
-            if (m_unloadEvent != null)
-            {
-                m_unloadEvent.Set();
-                m_unloadEvent.Close();
-            }
+            m_loadedEvent.Set();
         }
 
         /// <summary>
@@ -68,7 +68,11 @@ namespace LanlazaDotNetSdk
             if (m_unloadEvent != null)
             {
                 m_unloadEvent.WaitOne();
+                m_unloadEvent.Close();
             }
+
+            // An early signal is held until PluginLoaded has returned.
+            m_loadedEvent.WaitOne();
 
             // Call StartUnloadPlugin to tell plugins
             // that we're going to unload
@@ -76,11 +80,12 @@ namespace LanlazaDotNetSdk
         }
 
         /// <summary>
-        /// Both fields are static, so every instance in the process shares one event and one
-        /// manager.
+        /// Each instance keeps its own event and manager, so two plugins in one process do not
+        /// share them.
         /// </summary>
-        private static EventWaitHandle m_unloadEvent = null;
+        private EventWaitHandle m_unloadEvent = null;
         private int m_ProcessId;
-        private static UnloadManager m_unloadMan = null;
+        private UnloadManager m_unloadMan = null;
+        private ManualResetEvent m_loadedEvent = new ManualResetEvent(false);
     }
 }
