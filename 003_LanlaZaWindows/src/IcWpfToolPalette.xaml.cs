@@ -80,8 +80,8 @@ namespace LanlaZa.Windows
         /// </summary>
         public IcWpfToolPalette( Action funGetOldFocuse, Action funSetOldFocuse, Func<Boolean> funIsMenuActive, Action funCloseMenu)
         {		
-            // Any failure during construction is swallowed, so the control can come back without
-            // its tab control if InitializeComponent throws.
+            // A failure during construction is passed on to the caller, so no control comes back
+            // without its tab control.
             try {
                 mfunGetOldFocuse = funGetOldFocuse;
                 mfunSetOldFocuse = funSetOldFocuse;
@@ -96,6 +96,7 @@ namespace LanlaZa.Windows
             }
             catch( Exception )
             {
+                throw;
             }
 		}
 
@@ -243,18 +244,18 @@ namespace LanlaZa.Windows
 
         public void ActivateTab(Int32 intTabIndex)
 		{
-            // Out-of-range indexes are ignored silently; the count is read on the calling thread,
-            // before the dispatch.
-            if (0 <= intTabIndex && intTabIndex < tabControl.Items.Count)
-            {
-                this.Dispatcher.Invoke
-                (
-                    () =>
+            // Out-of-range indexes are ignored silently; the count is read on the UI thread,
+            // inside the dispatch.
+            this.Dispatcher.Invoke
+            (
+                () =>
+                {
+                    if (0 <= intTabIndex && intTabIndex < tabControl.Items.Count)
                     {
                         tabControl.SelectedIndex = intTabIndex;
                     }
-                );
-            }
+                }
+            );
 		}
 
         /// <summary>
