@@ -44,7 +44,7 @@ namespace LanlazaDotNetSdk.Tests
             {
                 var thread = new Thread(anticipant.DoWork);
                 thread.Start();
-                while (thread.ThreadState != System.Threading.ThreadState.WaitSleepJoin)
+                while (thread.IsAlive && thread.ThreadState != System.Threading.ThreadState.WaitSleepJoin)
                 {
                     Thread.Sleep(10);
                 }
