@@ -1,4 +1,4 @@
-namespace LanlaZaRegion
+namespace LanlaZa
 {
     /// <summary>
     /// Dual, so callers may bind through the vtable or through IDispatch. The GUID, the member
@@ -23,11 +23,11 @@ namespace LanlaZaRegion
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743813)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetXData(string p0, ref object p1, ref object p2);
+        void GetXData(string AppName, ref object TypeArray, ref object DataArray);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743814)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetXData(object p0, object p1);
+        void SetXData(object TypeArray, object DataArray);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -39,11 +39,11 @@ namespace LanlaZaRegion
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809358)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanlaZa.SelectionSet ArrayPolar(int p0, double p1, LanlaZa.Point p2, LanlaZa.Point p3, bool p4);
+        LanlaZa.SelectionSet ArrayPolar(int NumberOfObjects, double IncludedAngle, LanlaZa.Point CenterPoint, LanlaZa.Point PointOnAxis, bool RotateObjects);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanlaZa.SelectionSet ArrayRectangular(int p0, int p1, int p2, double p3, double p4, double p5);
+        LanlaZa.SelectionSet ArrayRectangular(int NumberOfRows, int NumberOfColumns, int NumberOfLevels, double GapBetweenRows, double GapBetweenColumns, double GapBetweenLevels);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -55,47 +55,47 @@ namespace LanlaZaRegion
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809362)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetBoundingBox(ref LanlaZa.Point p0, ref LanlaZa.Point p1);
+        void GetBoundingBox(ref LanlaZa.Point MinPoint, ref LanlaZa.Point MaxPoint);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809363)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Highlight(bool p0);
+        void Highlight(bool HighlightFlag);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809364)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanlaZa.Points IntersectWith(object p0, LanlaZa.IntersectOptions p1);
+        LanlaZa.Points IntersectWith(object IntersectingObject, LanlaZa.IntersectOptions Option);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809365)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanlaZa.Points Divide(int p0, object p1);
+        LanlaZa.Points Divide(int NumberOfParts, object BlockName);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809366)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanlaZa.Entity Mirror(LanlaZa.Point p0, LanlaZa.Point p1, bool p2);
+        LanlaZa.Entity Mirror(LanlaZa.Point Point1, LanlaZa.Point Point2, bool MakeCopy);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809367)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanlaZa.Entity Mirror3D(LanlaZa.Point p0, LanlaZa.Point p1, LanlaZa.Point p2, bool p3);
+        LanlaZa.Entity Mirror3D(LanlaZa.Point Point1, LanlaZa.Point Point2, LanlaZa.Point Point3, bool MakeCopy);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809368)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Move(LanlaZa.Point p0, LanlaZa.Point p1);
+        void Move(LanlaZa.Point Point1, LanlaZa.Point Point2);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809369)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Rotate(LanlaZa.Point p0, double p1);
+        void Rotate(LanlaZa.Point BasePoint, double RotationAngle);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809370)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Rotate3D(LanlaZa.Point p0, LanlaZa.Point p1, double p2);
+        void Rotate3D(LanlaZa.Point Point1, LanlaZa.Point Point2, double RotationAngle);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809371)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ScaleEntity(LanlaZa.Point p0, double p1);
+        void ScaleEntity(LanlaZa.Point BasePoint, double ScaleFactor);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809372)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void TransformBy(LanlaZa.Matrix p0);
+        void TransformBy(LanlaZa.Matrix Matrix);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809373)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -103,7 +103,7 @@ namespace LanlaZaRegion
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1610874889)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Boolean(LanlaZa.IcBooleanType p0, LanlaZa.Region p1);
+        void Boolean(LanlaZa.IcBooleanType Operation, LanlaZa.Region pObject);
         
         /// <summary>
         /// The result is a VARIANT typed as object, so the caller has to test and cast it before
@@ -115,7 +115,7 @@ namespace LanlaZaRegion
     }
 }
 
-namespace LanlaZaHatch
+namespace LanlaZa
 {
     /// <summary>
     /// Only the integer crosses the COM boundary. Keep these explicit values as they are, because
