@@ -44,7 +44,7 @@ namespace LanlaZa
 				3
 			});
 			((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out targetObject);
-			this.m_ConnectionPoint = (IConnectionPoint)targetObject;
+			this.m_ConnectionPoint = targetObject;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -56,14 +56,14 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_EBraratiaGlobal_SinkHelper _EBraratiaGlobal_SinkHelper = new _EBraratiaGlobal_SinkHelper();
+				_EBraratiaGlobal_SinkHelper sinkHelper = new _EBraratiaGlobal_SinkHelper();
 				int pdwCookie = 0;
 				// Every handler gets its own sink and cookie. Adding the same handler twice
 				// advises twice and needs two removes.
-				this.m_ConnectionPoint.Advise(_EBraratiaGlobal_SinkHelper, out pdwCookie);
-				_EBraratiaGlobal_SinkHelper.m_dwCookie = pdwCookie;
-				_EBraratiaGlobal_SinkHelper.m_ModifiedDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_EBraratiaGlobal_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ModifiedDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -79,13 +79,13 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_EBraratiaGlobal_SinkHelper _EBraratiaGlobal_SinkHelper = (_EBraratiaGlobal_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_EBraratiaGlobal_SinkHelper.m_ModifiedDelegate != null)
+							_EBraratiaGlobal_SinkHelper sinkHelper = (_EBraratiaGlobal_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_ModifiedDelegate != null)
 							{
-								if (((_EBraratiaGlobal_ModifiedEventHandler)_EBraratiaGlobal_SinkHelper.m_ModifiedDelegate).Equals(eventSink))
+								if (((_EBraratiaGlobal_ModifiedEventHandler)sinkHelper.m_ModifiedDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_EBraratiaGlobal_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									// count was read before RemoveAt, so 1 < count means other
 									// helpers still hold advises. Only the last removal releases
 									// the connection point and nulls the list, so the next add

@@ -52,7 +52,7 @@ namespace LanlaZa
 				104
 			});
 			((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iID, out targetObject);
-			this.m_ConnectionPoint = (IConnectionPoint)targetObject;
+			this.m_ConnectionPoint = targetObject;
 			// A fresh list each time, because the final remove discards the old one.
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
@@ -67,15 +67,15 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
 				// If Advise throws, the helper is never added and no cookie is kept.
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// Unadvise accepts only this cookie, so each helper keeps the one from its own
 				// Advise.
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnDockDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnDockDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -95,20 +95,20 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Helpers added for other events have a null OnDock field and are
 							// skipped.
-							if (_IDockContainerEvents_SinkHelper.m_OnDockDelegate != null)
+							if (sinkHelper.m_OnDockDelegate != null)
 							{
 								// Delegate Equals compares target and method, so a separately
 								// created delegate for the same method matches. Only the first
 								// match is removed.
-								if (((_IDockContainerEvents_OnDockEventHandler)_IDockContainerEvents_SinkHelper.m_OnDockDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnDockEventHandler)sinkHelper.m_OnDockDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
 									// The helper is already out of the list here. If Unadvise
 									// throws, the connection point stays held.
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									// With count 3, two helpers remain and everything stays
 									// connected. With count 1 the list is now empty, so the
 									// connection point is released and both fields are reset for
@@ -159,12 +159,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnFloatDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnFloatDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -180,14 +180,14 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only helpers added through add_OnFloat have this field set.
-							if (_IDockContainerEvents_SinkHelper.m_OnFloatDelegate != null)
+							if (sinkHelper.m_OnFloatDelegate != null)
 							{
-								if (((_IDockContainerEvents_OnFloatEventHandler)_IDockContainerEvents_SinkHelper.m_OnFloatDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnFloatEventHandler)sinkHelper.m_OnFloatDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									// Teardown happens only when this was the last helper of any
 									// event, not just the last OnFloat handler.
 									if (1 < count)
@@ -233,12 +233,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnCloseDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnCloseDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -254,15 +254,15 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Each remove reads only its own field, so an OnClose handler cannot
 							// be removed through another event's remove.
-							if (_IDockContainerEvents_SinkHelper.m_OnCloseDelegate != null)
+							if (sinkHelper.m_OnCloseDelegate != null)
 							{
-								if (((_IDockContainerEvents_OnCloseEventHandler)_IDockContainerEvents_SinkHelper.m_OnCloseDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnCloseEventHandler)sinkHelper.m_OnCloseDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (1 < count)
 									{
 										break;
@@ -307,12 +307,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnDestroyDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnDestroyDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -328,13 +328,13 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_IDockContainerEvents_SinkHelper.m_OnDestroyDelegate != null)
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_OnDestroyDelegate != null)
 							{
-								if (((_IDockContainerEvents_OnDestroyEventHandler)_IDockContainerEvents_SinkHelper.m_OnDestroyDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnDestroyEventHandler)sinkHelper.m_OnDestroyDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									// Other events' helpers keep the connection point alive after
 									// the last OnDestroy handler goes.
 									if (1 < count)
@@ -380,12 +380,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnShowDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnShowDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -401,14 +401,14 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Helpers for other events are stepped over without changing the list.
-							if (_IDockContainerEvents_SinkHelper.m_OnShowDelegate != null)
+							if (sinkHelper.m_OnShowDelegate != null)
 							{
-								if (((_IDockContainerEvents_OnShowEventHandler)_IDockContainerEvents_SinkHelper.m_OnShowDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnShowEventHandler)sinkHelper.m_OnShowDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (1 < count)
 									{
 										break;
@@ -452,12 +452,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnHideDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnHideDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -473,15 +473,15 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_IDockContainerEvents_SinkHelper.m_OnHideDelegate != null)
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_OnHideDelegate != null)
 							{
-								if (((_IDockContainerEvents_OnHideEventHandler)_IDockContainerEvents_SinkHelper.m_OnHideDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnHideEventHandler)sinkHelper.m_OnHideDelegate).Equals(eventSink))
 								{
 									// Removed before Unadvise, so the helper is gone from the list
 									// even if Unadvise fails.
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (1 < count)
 									{
 										break;
@@ -525,12 +525,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnSizeDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnSizeDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -546,15 +546,15 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_IDockContainerEvents_SinkHelper.m_OnSizeDelegate != null)
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_OnSizeDelegate != null)
 							{
 								// Only the first equal handler is removed. A handler added twice
 								// needs two removes.
-								if (((_IDockContainerEvents_OnSizeEventHandler)_IDockContainerEvents_SinkHelper.m_OnSizeDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnSizeEventHandler)sinkHelper.m_OnSizeDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (1 < count)
 									{
 										break;
@@ -599,12 +599,12 @@ namespace LanlaZa
 				{
 					this.Init();
 				}
-				_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = new _IDockContainerEvents_SinkHelper();
+				_IDockContainerEvents_SinkHelper sinkHelper = new _IDockContainerEvents_SinkHelper();
 				int pdwCookie = 0;
-				this.m_ConnectionPoint.Advise(_IDockContainerEvents_SinkHelper, out pdwCookie);
-				_IDockContainerEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_IDockContainerEvents_SinkHelper.m_OnActiveDocumentChangedDelegate = newSink;
-				this.m_aEventSinkHelpers.Add(_IDockContainerEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_OnActiveDocumentChangedDelegate = newSink;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -620,13 +620,13 @@ namespace LanlaZa
 					{
 						while (true)
 						{
-							_IDockContainerEvents_SinkHelper _IDockContainerEvents_SinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (_IDockContainerEvents_SinkHelper.m_OnActiveDocumentChangedDelegate != null)
+							_IDockContainerEvents_SinkHelper sinkHelper = (_IDockContainerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_OnActiveDocumentChangedDelegate != null)
 							{
-								if (((_IDockContainerEvents_OnActiveDocumentChangedEventHandler)_IDockContainerEvents_SinkHelper.m_OnActiveDocumentChangedDelegate).Equals(eventSink))
+								if (((_IDockContainerEvents_OnActiveDocumentChangedEventHandler)sinkHelper.m_OnActiveDocumentChangedDelegate).Equals(eventSink))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(i);
-									this.m_ConnectionPoint.Unadvise(_IDockContainerEvents_SinkHelper.m_dwCookie);
+									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									// count is the size before RemoveAt. 1 < count means helpers
 									// for some event remain.
 									if (1 < count)
