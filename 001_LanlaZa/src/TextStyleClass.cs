@@ -5,7 +5,7 @@ namespace LanlaZa
     /// COM coclass wrapper for one text style; the runtime supplies every member, so the extern
     /// methods have no managed body and their DispIds must match the type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("8011C14D-7E36-11D1-BC5A-0060089608A4")]
     [System.Reflection.DefaultMember("Handle")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

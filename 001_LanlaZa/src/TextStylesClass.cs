@@ -7,7 +7,7 @@ namespace LanlaZa
     /// Item is the default member, so indexer-style calls from late-bound clients resolve to Item.
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("8011C14E-7E36-11D1-BC5A-0060089608A4")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport]
@@ -17,7 +17,7 @@ namespace LanlaZa
         /// DispId -4 is the COM NewEnum slot; the custom marshaler turns the returned IEnumVARIANT
         /// into an IEnumerator so foreach works.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFunc(1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispId(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();

@@ -7,7 +7,7 @@ namespace LanlaZa
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Reflection.DefaultMember("Handle")]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("8011C14F-7E36-11D1-BC5A-0060089608A4")]
     [System.Runtime.InteropServices.ComImport]
     public class UserCoordSystemClass : IBraratiaUserCoordSystem, LanlaZa.UserCoordSystem
