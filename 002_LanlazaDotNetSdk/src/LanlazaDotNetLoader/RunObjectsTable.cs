@@ -11,8 +11,6 @@ namespace LanlazaDotNetLoader
     /// See: http://en.wikipedia.org/wiki/Running_Object_Table
     /// </remarks>
     internal static class RunObjectsTable
-
-    
     {
         /// <summary>
         /// Returns information about the currently running objects.
@@ -129,7 +127,6 @@ namespace LanlazaDotNetLoader
 
             try
             {
-                var reserved = IntPtr.Zero;
                 GetRunningObjectTable(0, out rot);
                 rot.EnumRunning(out monikerEnumerator);
                 monikerEnumerator.Reset();
@@ -137,7 +134,7 @@ namespace LanlazaDotNetLoader
 
                 // Next returns zero while it fills the single slot; anything else ends the
                 // enumeration.
-                while (monikerEnumerator.Next(1, monikers, reserved) == 0)
+                while (monikerEnumerator.Next(1, monikers, IntPtr.Zero) == 0)
                 {
                     System.Runtime.InteropServices.ComTypes.IBindCtx bindContext;
                     CreateBindCtx(0, out bindContext);

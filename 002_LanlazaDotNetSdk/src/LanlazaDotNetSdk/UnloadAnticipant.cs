@@ -3,7 +3,6 @@ namespace LanlazaDotNetSdk
     using System;
     using System.Diagnostics;
     using System.Text;
-    using System.Runtime;
     using System.Threading;
 
     internal class UnloadAnticipant
@@ -42,10 +41,8 @@ namespace LanlazaDotNetSdk
             StringBuilder unloadEventName = new StringBuilder(@"Global\BraratiaUnloadPluginEvent");
             unloadEventName.Append(m_ProcessId.ToString());
 
-            Process currprocess = Process.GetCurrentProcess();
-            int pid = currprocess.Id;
             unloadEventName.Append(@"I");
-            unloadEventName.Append(pid.ToString());
+            unloadEventName.Append(Process.GetCurrentProcess().Id.ToString());
 
             try
             {
