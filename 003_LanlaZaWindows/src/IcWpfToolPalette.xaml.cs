@@ -80,24 +80,16 @@ namespace LanlaZa.Windows
         /// </summary>
         public IcWpfToolPalette( Action funGetOldFocuse, Action funSetOldFocuse, Func<Boolean> funIsMenuActive, Action funCloseMenu)
         {		
-            // A failure during construction is passed on to the caller, so no control comes back
-            // without its tab control.
-            try {
-                mfunGetOldFocuse = funGetOldFocuse;
-                mfunSetOldFocuse = funSetOldFocuse;
-                mfunIsMenuActive = funIsMenuActive;
-                mfunCloseMenu = funCloseMenu;
+            mfunGetOldFocuse = funGetOldFocuse;
+            mfunSetOldFocuse = funSetOldFocuse;
+            mfunIsMenuActive = funIsMenuActive;
+            mfunCloseMenu = funCloseMenu;
 
-                // Resets the floating-point state before the WPF components are built; a missing
-                // runtime library is ignored inside Action.
-                FloatingPointReset.Action();
-                this.InitializeComponent();
-                this.Background = new SolidColorBrush( Color.FromRgb( 240, 240, 240 ) );
-            }
-            catch( Exception )
-            {
-                throw;
-            }
+            // Resets the floating-point state before the WPF components are built; a missing
+            // runtime library is ignored inside Action.
+            FloatingPointReset.Action();
+            this.InitializeComponent();
+            this.Background = new SolidColorBrush( Color.FromRgb( 240, 240, 240 ) );
 		}
 
         /// <summary>
@@ -311,18 +303,18 @@ namespace LanlaZa.Windows
         {
             // Walks up from the content to the topmost visual ancestor; focus is taken only if
             // that root is an IcWpfToolPalette.
-            DependencyObject visch = (DependencyObject)base.Content;
-            DependencyObject dp = null;
-            // If the content has no parent, dp stays null and nothing gets focus.
-            while ((null != (visch = VisualTreeHelper.GetParent(visch))))
+            DependencyObject visual = (DependencyObject)base.Content;
+            DependencyObject root = null;
+            // If the content has no parent, root stays null and nothing gets focus.
+            while ((null != (visual = VisualTreeHelper.GetParent(visual))))
             {
-                dp = visch;
+                root = visual;
             }
 
-            IcWpfToolPalette gp = dp as IcWpfToolPalette;
-            if (gp != null)
+            IcWpfToolPalette palette = root as IcWpfToolPalette;
+            if (palette != null)
             {
-                gp.Focus();
+                palette.Focus();
             }
         }
 	}
